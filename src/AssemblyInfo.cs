@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+
+[assembly: InternalsVisibleTo("DeepL.Tests.ViewModels.HiddenMenu.Display")]
+
+namespace DeepL.ViewModels.HiddenMenu.Display;
+
+internal class AssemblyInfo
+{
+}
