@@ -6,7 +6,7 @@ using IO = System.IO;
 
 using Models.App;
 
-internal class HiddenMenuAvailable : IHiddenMenuAvailable
+public class HiddenMenuAvailable : IHiddenMenuAvailable
 {
     private readonly IAppSpecificPaths appSpecificPaths;
 
